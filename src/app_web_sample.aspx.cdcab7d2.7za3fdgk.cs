@@ -804,5 +804,83 @@ namespace ASP
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "form-control text-left");
             return @__ctrl;
         }
+        
+        /// <summary>
+        /// Builds &lt;form runat="server"&gt;. It holds every control above in the order of their
+        /// builders, ScriptManager1 first.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1()
+        {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
+            @__parser.AddParsedSubObject(this.@__BuildControlLBLmessage());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTLanratorAdsCustomerName());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidatorTextBox1());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTLanratorAdsCustomerEmail());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator2());
+            @__parser.AddParsedSubObject(this.@__BuildControlRegularExpressionValidator2());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTLanratorAdsCustomerPerson());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator1());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTLanratorAdsCustomerMobile());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator3());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTLanratorAdsCustomerTel());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator4());
+            @__parser.AddParsedSubObject(this.@__BuildControlLabel1());
+            @__parser.AddParsedSubObject(this.@__BuildControlDropcountry());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator5());
+            @__parser.AddParsedSubObject(this.@__BuildControlDropmainland());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator7());
+            @__parser.AddParsedSubObject(this.@__BuildControlDrpCompanyInfGroupID());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator6());
+            @__parser.AddParsedSubObject(this.@__BuildControlDropCity());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator8());
+            @__parser.AddParsedSubObject(this.@__BuildControlLabel3());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTCompanyInfName());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator9());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator10());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTCompanyInfAbout());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator11());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTCompanyInfServices());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTCompanyInfShortAbout());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTCompanyInfAddress());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator12());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTCompanyInfTel());
+            @__parser.AddParsedSubObject(this.@__BuildControlRequiredFieldValidator13());
+            @__parser.AddParsedSubObject(this.@__BuildControlTXTCompanyInfAddressen());
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(sample_aspx @__ctrl)
+        {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
+            
+            @__parser.AddParsedSubObject(this.@__BuildControl__control2());
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<body>\r\n    "));
+            
+            @__parser.AddParsedSubObject(this.@__BuildControlform1());
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.sample_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.sample_aspx.@__fileDependencies);
+            this.Request.ValidateInput();
+        }
     }
 }
