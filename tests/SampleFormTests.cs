@@ -134,7 +134,9 @@ public class SampleFormTests : IClassFixture<Site>
         var sheet = await client.GetAsync("vendor/bootstrap/css/bootstrap.min.css");
         Assert.Equal(HttpStatusCode.OK, sheet.StatusCode);
         Assert.Equal("text/css", sheet.Content.Headers.ContentType.MediaType);
-        Assert.Equal(Options(html, "Dropmainland"), Options(await Get(), "Dropmainland"));
+        var again = await client.GetAsync("sample.aspx");
+        Assert.Equal("utf-8", again.Content.Headers.ContentType.CharSet);
+        Assert.Equal(Options(html, "Dropmainland"), Options(await again.Content.ReadAsStringAsync(), "Dropmainland"));
     }
 
     [Fact]
