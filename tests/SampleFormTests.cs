@@ -80,12 +80,14 @@ public class SampleFormTests : IClassFixture<Site>
 
     static string Tag(string html, string id) => Regex.Match(html, $"<\\w+ [^>]*id=\"{id}\"[^>]*>").Value;
 
+    static string List(string html, string id) => Regex.Match(html, $"<select name=\"{id}\".*?</select>", RegexOptions.Singleline).Value;
+
     static (string Value, string Text)[] Options(string html, string id) =>
-        Regex.Matches(Regex.Match(html, $"<select name=\"{id}\".*?</select>", RegexOptions.Singleline).Value, "<option (?:selected=\"selected\" )?value=\"([^\"]*)\">([^<]*)</option>")
+        Regex.Matches(List(html, id), "<option (?:selected=\"selected\" )?value=\"([^\"]*)\">([^<]*)</option>")
             .Select(m => (m.Groups[1].Value, m.Groups[2].Value)).ToArray();
 
     static string Selected(string html, string id) =>
-        Regex.Match(Regex.Match(html, $"<select name=\"{id}\".*?</select>", RegexOptions.Singleline).Value, "<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+        Regex.Match(List(html, id), "<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
 
     static bool Shows(string html, string validator)
     {
