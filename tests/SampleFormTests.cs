@@ -119,18 +119,22 @@ public class SampleFormTests : IClassFixture<Site>
         };
         foreach (var (id, maxLength) in fields)
         {
-            Assert.Contains($"maxlength=\"{maxLength}\"", Tag(html, id));
-            Assert.Contains("disabled=\"disabled\"", Tag(html, id));
+            string tag = Tag(html, id);
+            Assert.Contains($"maxlength=\"{maxLength}\"", tag);
+            Assert.Contains("disabled=\"disabled\"", tag);
         }
-        Assert.Equal(NoContinent, Data("Wopowebmainland")[0].Item1);
-        Assert.Equal(Data("Wopowebmainland"), Options(html, "Dropmainland"));
-        Assert.Equal(NoGroup, Data("Wopowebgroup")[0].Item1);
-        Assert.Equal(Data("Wopowebgroup"), Options(html, "DrpCompanyInfGroupID"));
+        var continents = Data("Wopowebmainland");
+        Assert.Equal(NoContinent, continents[0].Item1);
+        Assert.Equal(continents, Options(html, "Dropmainland"));
+        var groups = Data("Wopowebgroup");
+        Assert.Equal(NoGroup, groups[0].Item1);
+        Assert.Equal(groups, Options(html, "DrpCompanyInfGroupID"));
         foreach (var editor in new[] { "TXTCompanyInfAbout", "TXTCompanyInfServices" })
         {
-            Assert.StartsWith("<textarea ", Tag(html, editor));
-            Assert.Contains("class=\"CuteEditorFrame\"", Tag(html, editor));
-            Assert.Contains("style=\"background-color:White;border-color:#DDDDDD;border-width:1px;border-style:Solid;\"", Tag(html, editor));
+            string tag = Tag(html, editor);
+            Assert.StartsWith("<textarea ", tag);
+            Assert.Contains("class=\"CuteEditorFrame\"", tag);
+            Assert.Contains("style=\"background-color:White;border-color:#DDDDDD;border-width:1px;border-style:Solid;\"", tag);
         }
         Assert.All(Validators, validator => Assert.False(Shows(html, validator)));
         var sheet = await client.GetAsync("vendor/bootstrap/css/bootstrap.min.css");

@@ -18,7 +18,7 @@ namespace CuteEditor
     {
         public ThemeType ThemeType { get; set; }
 
-        /// <summary>The toolbar's configuration file; this stand-in draws no toolbar and reads it not.</summary>
+        /// <summary>The toolbar's configuration file; this stand-in draws no toolbar and does not read it.</summary>
         public string ConfigurationPath { get; set; }
 
         public string Text { get; set; } = "";
