@@ -627,7 +627,7 @@ namespace ASP
         private void @__BuildControl__control10(System.Web.UI.WebControls.Style @__ctrl)
         {
             @__ctrl.BackColor = System.Drawing.Color.White;
-            @__ctrl.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(221)))), ((int)(((byte)(221)))));
+            @__ctrl.BorderColor = System.Drawing.Color.FromArgb(221, 221, 221);
             @__ctrl.BorderWidth = System.Web.UI.WebControls.Unit.Pixel(1);
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.CssClass = "CuteEditorFrame";
@@ -681,7 +681,7 @@ namespace ASP
         private void @__BuildControl__control11(System.Web.UI.WebControls.Style @__ctrl)
         {
             @__ctrl.BackColor = System.Drawing.Color.White;
-            @__ctrl.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(221)))), ((int)(((byte)(221)))));
+            @__ctrl.BorderColor = System.Drawing.Color.FromArgb(221, 221, 221);
             @__ctrl.BorderWidth = System.Web.UI.WebControls.Unit.Pixel(1);
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.CssClass = "CuteEditorFrame";
