@@ -12,7 +12,7 @@ namespace ASP
     /// IHttpHandler.
     /// </summary>
     public class sample_aspx : sample, System.Web.IHttpHandler
-     {
+    {
         /// <summary>
         /// Shared by every instance in the app domain. It is set once the static resources below
         /// are loaded, so later page instances skip that work.
